@@ -19,7 +19,7 @@ namespace JalraLia.NET.Common.Utils
         }
 
         /// <summary>
-        /// The value of HKCU (machine: HKLM) Software\reWASD\subKey, or defaultValue when unset.
+        /// The value under the program's key in HKCU (machine: HKLM), or defaultValue when unset.
         /// </summary>
         public static object GetValue(string subKey, string name, object defaultValue, bool machine = false)
         {

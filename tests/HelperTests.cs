@@ -19,7 +19,7 @@ namespace RewasdWpfInstaller.Tests
         [Fact]
         public void FolderThatDoesNotExistYetIsCheckedOnItsParent()
         {
-            string folder = Path.Combine(TestEnvironment.NewTempFolder(), "new", "reWASD");
+            string folder = Path.Combine(TestEnvironment.NewTempFolder(), "new", "Program");
             ulong freeBytes;
 
             Assert.True(Helper.DriveFreeBytes(folder, out freeBytes));

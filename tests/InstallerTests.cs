@@ -23,7 +23,7 @@ namespace RewasdWpfInstaller.Tests
         [Fact]
         public void InstallRecordsTheInstallation()
         {
-            string folder = Path.Combine(TestEnvironment.NewTempFolder(), "reWASD");
+            string folder = Path.Combine(TestEnvironment.NewTempFolder(), "Program");
             List<int> progress = new List<int>();
             int finished = 0;
             Action<int> onProgress = value => progress.Add(value);
@@ -54,7 +54,7 @@ namespace RewasdWpfInstaller.Tests
             Action onFinish = () => finished++;
             Installer.Instance.OnFinishInstall += onFinish;
 
-            bool result = Installer.Instance.Install(Path.Combine(file, "reWASD"));
+            bool result = Installer.Instance.Install(Path.Combine(file, "Program"));
             Installer.Instance.OnFinishInstall -= onFinish;
 
             Assert.False(result);
@@ -82,16 +82,16 @@ namespace RewasdWpfInstaller.Tests
         {
             ConfigurePageVM configure = new ConfigurePageVM(InstallerWizard.Instance);
 
-            configure.InstallFolder = @"C:\Program Files\reWASD";
+            configure.InstallFolder = @"C:\Program Files\Program";
             Assert.Equal("", configure["InstallFolder"]);
             Assert.True(configure.IsInstallFolderValid);
 
-            configure.InstallFolder = @"C:\Program Files\re|WASD";
+            configure.InstallFolder = @"C:\Program Files\Pro|gram";
             Assert.NotEqual("", configure["InstallFolder"]);
             Assert.False(configure.IsInstallFolderValid);
             Assert.Null(configure.InstallButtonTooltip);
 
-            configure.InstallFolder = @"\\server\share\reWASD";
+            configure.InstallFolder = @"\\server\share\Program";
             Assert.NotEqual("", configure["InstallFolder"]);
             Assert.False(configure.IsInstallFolderValid);
             Assert.Equal("Please choose a local folder.", configure.InstallButtonTooltip);
@@ -103,7 +103,7 @@ namespace RewasdWpfInstaller.Tests
             string ownVersion = typeof(Installer).Assembly.GetName().Version.ToString();
             Assert.Equal("Install", Helper.GetAnalyticsInstallCategory());
 
-            RegistryHelper.SetValue("", "Path", @"C:\reWASD", true);
+            RegistryHelper.SetValue("", "Path", @"C:\Program", true);
             RegistryHelper.SetValue("", "Version", "0.9.0.0", true);
             Assert.True(Helper.IsOlderVersionInstalled());
             Assert.Equal("Update", Helper.GetAnalyticsInstallCategory());
