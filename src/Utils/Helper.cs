@@ -239,7 +239,7 @@ namespace RewasdWpfInstaller.Utils
         {
             if (path.Length < 3 || !char.IsLetter(path[0]) || path[1] != ':' || path[2] != '\\')
                 return false;
-            return path.Substring(2).All(c => c >= ' ' && "<>:\"/|?*".IndexOf(c) < 0);
+            return path.Substring(2).All(c => c >= ' ' && "<>:\"|?*".IndexOf(c) < 0);
         }
 
         /// <summary>
