@@ -134,7 +134,10 @@ namespace RewasdWpfInstaller.Utils
             return false;
         }
 
-        private static Version InstallerVersion
+        /// <summary>
+        /// This installer's own version, which Installer records.
+        /// </summary>
+        internal static Version InstallerVersion
         {
             get { return Assembly.GetExecutingAssembly().GetName().Version; }
         }
@@ -166,7 +169,8 @@ namespace RewasdWpfInstaller.Utils
         /// </summary>
         public static bool IsOlderVersionInstalled()
         {
-            return IsAppInstalled() && (InstalledVersion == null || InstalledVersion < InstallerVersion);
+            Version installed = InstalledVersion;
+            return IsAppInstalled() && (installed == null || installed < InstallerVersion);
         }
 
         public static string GetAnalyticsInstallCategory()
