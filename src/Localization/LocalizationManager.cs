@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -21,7 +22,7 @@ namespace RewasdWpfInstaller.Localization
         private LocalizationManager()
         {
             string[] files = Directory.GetFiles(_folder, "*.lng");
-            System.Array.Sort(files);
+            Array.Sort(files);
             _languages = files.Select(file => new Language(file)).ToList();
             _english = _languages.FirstOrDefault(language => language.Id == "en");
             string systemLanguage = CultureInfo.CurrentUICulture.TwoLetterISOLanguageName;
