@@ -27,5 +27,23 @@ namespace RewasdWpfInstaller.Tests
             File.Delete(first);
             File.Delete(second);
         }
+
+        [Fact]
+        public void EmptyLogIsRemovedAndTagsWorkAfterReEnabling()
+        {
+            Tracer.PRODUCT_SHORT_NAME = "reWASDTest" + Guid.NewGuid().ToString("N");
+            Tracer.IsTextFileTraceEnabled = true;
+            string empty = Tracer.TraceTextFilePath;
+            Tracer.IsTextFileTraceEnabled = false;
+            Tracer.IsTextFileTraceEnabled = true;
+            string untagged = Tracer.TraceTextFilePath;
+            Tracer.TraceWriteTag("Tag", "tagged line");
+            Tracer.IsTextFileTraceEnabled = false;
+
+            Assert.False(File.Exists(empty));
+            string tagged = Path.Combine(Path.GetDirectoryName(untagged), Tracer.PRODUCT_SHORT_NAME + " TextTraceTag.txt");
+            Assert.Contains("tagged line", File.ReadAllText(tagged, Encoding.UTF8));
+            File.Delete(tagged);
+        }
     }
 }

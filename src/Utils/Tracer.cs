@@ -42,7 +42,9 @@ namespace RewasdWpfInstaller.Utils
         static void CloseTracelogFiles()
         {
             // Each write is flushed, so a zero length means nothing was traced. The file is then
-            // removed.
+            // removed, once its stream is closed.
+            TraceTextFileStream?.Dispose();
+            TraceTextFileStream = null;
             if (!string.IsNullOrEmpty(TraceTextFilePath))
             {
                 FileInfo fi = new FileInfo(TraceTextFilePath);
@@ -53,8 +55,6 @@ namespace RewasdWpfInstaller.Utils
             }
 
             TraceTextFilePath = null;
-            TraceTextFileStream?.Dispose();
-            TraceTextFileStream = null;
             if (TagStreams != null)
             {
                 foreach (var item in TagStreams)
@@ -63,8 +63,8 @@ namespace RewasdWpfInstaller.Utils
                 }
                 TagStreams.Clear();
             }
-            // After closing, TagStreams stays null until something assigns it again.
-            TagStreams = null;
+            // After closing, TagStreams is empty, ready for the next enable.
+            TagStreams = new Dictionary<string, FileStream>();
         }
 
         /// <summary>
