@@ -225,7 +225,7 @@ namespace RewasdWpfInstaller.ViewModel.Pages
                 if (propertyName == "InstallFolder")
                 {
                     string instFolder = InstallFolder;
-                    instFolder.Trim();
+                    instFolder = instFolder.Trim();
                     if (String.IsNullOrEmpty(instFolder) || !Helper.IsValidPath(InstallFolder))
                     {
                         // A path starting with two backslashes, e.g. "\\server\share", gets a hint
@@ -239,7 +239,7 @@ namespace RewasdWpfInstaller.ViewModel.Pages
                             InstallButtonTooltip = null;
                         }
                         IsInstallFolderValid = false;
-                        return _installFolder;
+                        return "Please choose a valid folder.";
                     }
                     InstallButtonTooltip = null;
                     IsInstallFolderValid = true;
