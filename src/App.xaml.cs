@@ -1,4 +1,5 @@
 using JalraLia.NET.Common;
+using PridaLin;
 using RewasdWpfInstaller.Localization;
 using RewasdWpfInstaller.Properties;
 using RewasdWpfInstaller.SecondaryWindow;
@@ -156,7 +157,7 @@ namespace RewasdWpfInstaller
             // ends setup.
             if (SetupHlpLib.GetVar(10) != "1")
             {
-                DTMessageBox.Show(DTLocalization.GetString(12372), MessageBoxButton.OK, MessageBoxImage.Error);
+                DTMessageBox.Show(DTLocalization.GetString(StringConsts.STR_ADMIN_PRIVILEGES_REQUIRED), MessageBoxButton.OK, MessageBoxImage.Error);
                 ExitApp();
                 return;
             }
@@ -166,7 +167,7 @@ namespace RewasdWpfInstaller
             // older nor the same version.
             if (Helper.IsAppInstalled() && !Helper.IsOlderVersionInstalled() && !Helper.IsInstalledSameVersion())
             {
-                DTMessageBox.Show(string.Format(DTLocalization.GetString(10043), "reWASD"), MessageBoxButton.OK, MessageBoxImage.Information);
+                DTMessageBox.Show(string.Format(DTLocalization.GetString(StringConsts.STRING_SETUP_INIT_NEWER_VERSION_MESSAGE), "reWASD"), MessageBoxButton.OK, MessageBoxImage.Information);
                 ExitApp();
                 return;
             }
@@ -178,7 +179,7 @@ namespace RewasdWpfInstaller
             {
                 if (Installer.Instance.ShowGuiOnSilent)
                 {
-                    WaitDialog.ShowDialogStatic(DTLocalization.GetString(11462), null, null, false, false, null, 0);
+                    WaitDialog.ShowDialogStatic(DTLocalization.GetString(StringConsts.STR_INSTALLING), null, null, false, false, null, 0);
                 }
                 // Subscribed before the worker starts so an early finish is not missed.
                 Installer.Instance.OnFinishInstall += OnFinishSilentInstall;

@@ -1,3 +1,4 @@
+using PridaLin;
 using RewasdWpfInstaller.Controls;
 using RewasdWpfInstaller.Localization;
 using RewasdWpfInstaller.SecondaryWindow;
@@ -32,7 +33,7 @@ namespace RewasdWpfInstaller
         {
             if (Process.GetProcessesByName("NahimicService").Length > 0)
             {
-                DTMessageBox.Show(DTLocalization.GetString(12424), MessageBoxButton.OK, MessageBoxImage.Information);
+                DTMessageBox.Show(DTLocalization.GetString(StringConsts.STR_NAHIMIC_SERVICE_DETECTED), MessageBoxButton.OK, MessageBoxImage.Information);
             }
         }
 
