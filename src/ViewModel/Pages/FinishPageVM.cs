@@ -1,7 +1,7 @@
 using RewasdWpfInstaller.Classes;
 using RewasdWpfInstaller.Utils;
 using System.Windows.Input;
-using jalraLiaNETCommon = JalraLia.NET.Common;
+using JalraLia.NET.Common.Utils;
 using RewasdWpfInstaller.ViewModel.Base;
 using XBEliteWPF.Utils;
 using System;
@@ -46,7 +46,7 @@ namespace RewasdWpfInstaller.ViewModel.Pages
         /// </summary>
         void LaunchFinishPage()
         {
-            jalraLiaNETCommon.Utils.RegistryHelper.SetValue("Config", "ShowReleaseNotes", true);
+            RegistryHelper.SetValue("Config", "ShowReleaseNotes", true);
         }
 
         /// <summary>
@@ -96,14 +96,14 @@ namespace RewasdWpfInstaller.ViewModel.Pages
             LaunchFinishPage();
             // The launch path is the registry Path value plus "\reWASD.exe". If Path is empty, the
             // result is just "\reWASD.exe".
-            SetupHlpLib.SetVar(10, jalraLiaNETCommon.Utils.RegistryHelper.GetString("", "Path", "", true)+"\\reWASD.exe");
+            SetupHlpLib.SetVar(10, RegistryHelper.GetString("", "Path", "", true)+"\\reWASD.exe");
             SetupHlpLib.ExecLowerIntegrity(IntPtr.Zero, 0);
             App.ExitApp();
         }
         private void RebootExecute()
         {
             // Written before Reboot so the value is already stored when the system restarts.
-            jalraLiaNETCommon.Utils.RegistryHelper.SetValue("Config", "ShowReleaseNotes", true);
+            RegistryHelper.SetValue("Config", "ShowReleaseNotes", true);
             Helper.Reboot();
         }
         public ICommand RebootCommand

@@ -5,7 +5,7 @@ using RewasdWpfInstaller.Utils;
 using RewasdWpfInstaller.Classes;
 using RewasdWpfInstaller.ViewModel.Base;
 using XBEliteWPF.Utils;
-using jalraLiaNETCommon = JalraLia.NET.Common;
+using JalraLia.NET.Common.Utils;
 using System.Security.Cryptography.X509Certificates;
 using RewasdWpfInstaller.Localization;
 using System.Security.Principal;
@@ -105,11 +105,11 @@ namespace RewasdWpfInstaller.ViewModel.Pages
                 return false;
             }
 
-            jalraLiaNETCommon.Utils.RegistryHelper.SetValue("Installer", "DesktopShortcut", Convert.ToInt32(configPage.DesktopShortcut));
-            jalraLiaNETCommon.Utils.RegistryHelper.SetValue("Installer", "StartMenu", Convert.ToInt32(configPage.StartMenu));
-            jalraLiaNETCommon.Utils.RegistryHelper.SetValue("", "AllowAnonymousReport", Convert.ToInt32(configPage.SendStat));
+            RegistryHelper.SetValue("Installer", "DesktopShortcut", Convert.ToInt32(configPage.DesktopShortcut));
+            RegistryHelper.SetValue("Installer", "StartMenu", Convert.ToInt32(configPage.StartMenu));
+            RegistryHelper.SetValue("", "AllowAnonymousReport", Convert.ToInt32(configPage.SendStat));
             // Progress is reset to 0 before the worker starts.
-            jalraLiaNETCommon.Utils.RegistryHelper.SetValue("Config", "InstallProgress", 0);
+            RegistryHelper.SetValue("Config", "InstallProgress", 0);
 
             // InstallFolder is read when the thread runs, not here. It is a foreground thread, so
             // the process stays alive until Install returns.
