@@ -40,7 +40,6 @@ namespace RewasdWpfInstaller.ViewModel.Base
                     if(_currentPage != null)
                     {
                         _currentPage.Model.OnHidePage();
-                        string t = _currentPage.Model.PageName;
                     }
 
                     _currentPage = value;

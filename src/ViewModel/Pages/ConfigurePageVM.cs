@@ -58,7 +58,7 @@ namespace RewasdWpfInstaller.ViewModel.Pages
             {
                 // Reference comparison: re-selecting the same object does nothing, but a different
                 // Language instance is always saved.
-                if ((object)_activeLanguage == (object)value)
+                if (_activeLanguage == value)
                     return;
                  _activeLanguage = value;
                  // The language is switched and translations refreshed before ActiveLanguage is
