@@ -185,8 +185,8 @@ namespace RewasdWpfInstaller
                 Installer.Instance.OnFinishInstall += OnFinishSilentInstall;
                 // Install runs off the UI thread so the wait dialog stays responsive. The process
                 // ends in OnFinishSilentInstall.
-                Thread TestAsyncThread = new Thread(() => Installer.Instance.Install(""));
-                TestAsyncThread.Start();
+                Thread installThread = new Thread(() => Installer.Instance.Install(""));
+                installThread.Start();
 
             }
             else
@@ -276,7 +276,7 @@ namespace RewasdWpfInstaller
             // Reads the non-public static SystemParameters.DpiX through reflection, so this breaks
             // if that member is renamed. 96 is 100% scaling. Any higher value, e.g. 120 at 125%,
             // loads the x300 catalog, and the x150 to x250 arguments are never used.
-            int systemDpi = (int)typeof(SystemParameters).GetProperty("DpiX", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null, null);
+            int systemDpi = (int)typeof(SystemParameters).GetProperty("DpiX", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null, null);
             if (systemDpi <= 96) return;
             resuri = x300uri;
             if (resuri != null)
