@@ -18,6 +18,11 @@ namespace RewasdWpfInstaller.ViewModel.Pages
     /// </summary>
     class InstallPageVM : WizardPage
     {
+        /// <summary>
+        /// Thumbprint of the certificate that signs the driver.
+        /// </summary>
+        private const string DriverCertificateThumbprint = "17d5c0f2217447ce62fc8623c670360e808e3cca";
+
         private int _progressValue;
         private bool _isShowDriverMessageBox;
 
@@ -39,10 +44,10 @@ namespace RewasdWpfInstaller.ViewModel.Pages
             // whole lifetime.
             Installer.Instance.OnProgressChanged += OnProgressChanged;
 
-            if (!string.IsNullOrEmpty("17d5c0f2217447ce62fc8623c670360e808e3cca"))
+            if (!string.IsNullOrEmpty(DriverCertificateThumbprint))
             {
-                bool certificateIsTrusted = TrustedPublisherMachine.Certificates.Find(X509FindType.FindByThumbprint, "17d5c0f2217447ce62fc8623c670360e808e3cca", false).Count != 0 ||
-                    TrustedPublisherCurrentUser.Certificates.Find(X509FindType.FindByThumbprint, "17d5c0f2217447ce62fc8623c670360e808e3cca", false).Count != 0;
+                bool certificateIsTrusted = TrustedPublisherMachine.Certificates.Find(X509FindType.FindByThumbprint, DriverCertificateThumbprint, false).Count != 0 ||
+                    TrustedPublisherCurrentUser.Certificates.Find(X509FindType.FindByThumbprint, DriverCertificateThumbprint, false).Count != 0;
 
                 // The driver warning appears only when the thumbprint is in neither the machine
                 // nor the user TrustedPublisher store and the OS is older than Windows 10.
@@ -80,7 +85,6 @@ namespace RewasdWpfInstaller.ViewModel.Pages
                 Application.Current?.Dispatcher.Invoke(() =>
                 {
                     GotoFirstPage();
-                    return;
                 });
                 return;
             }
