@@ -244,22 +244,22 @@ namespace RewasdWpfInstaller.Utils
         /// </summary>
         private static string Translit(string str)
         {
-            string[] rus_a_o = new string[] { "A", "B", "V", "G", "D", "E", "Yo", "Zh", "Z", "I", "Y", "K", "L", "M", "N", "O", "P", "R", "S", "T", "U", "F", "Kh", "Ts", "Ch", "Sh", "Shch", "\"", "Y", "'", "E", "Yu", "Ya" };
-            string[] rus_a_t = new string[] { "a", "b", "v", "g", "d", "e", "yo", "zh", "z", "i", "y", "k", "l", "m", "n", "o", "p", "r", "s", "t", "u", "f", "kh", "ts", "ch", "sh", "shch", "\"", "y", "'", "e", "yu", "ya" };
+            string[] latinUpper = new string[] { "A", "B", "V", "G", "D", "E", "Yo", "Zh", "Z", "I", "Y", "K", "L", "M", "N", "O", "P", "R", "S", "T", "U", "F", "Kh", "Ts", "Ch", "Sh", "Shch", "\"", "Y", "'", "E", "Yu", "Ya" };
+            string[] latinLower = new string[] { "a", "b", "v", "g", "d", "e", "yo", "zh", "z", "i", "y", "k", "l", "m", "n", "o", "p", "r", "s", "t", "u", "f", "kh", "ts", "ch", "sh", "shch", "\"", "y", "'", "e", "yu", "ya" };
 
-            string[] rus_b_o =
+            string[] cyrillicUpper =
                 new string[] {"А", "Б", "В", "Г", "Д", "Е", "Ё", "Ж", "З", "И", "Й", "К", "Л", "М", "Н", "О", "П", "Р",
                     "С", "Т", "У", "Ф", "Х", "Ц", "Ч", "Ш", "Щ", "Ъ", "Ы", "Ь", "Э", "Ю", "Я" };
 
-            string[] rus_b_t = new string[] {"а", "б", "в", "г", "д", "е", "ё", "ж", "з", "и", "й", "к", "л", "м", "н",
+            string[] cyrillicLower = new string[] {"а", "б", "в", "г", "д", "е", "ё", "ж", "з", "и", "й", "к", "л", "м", "н",
                 "о", "п", "р", "с", "т", "у", "ф", "х", "ц", "ч", "ш", "щ", "ъ", "ы", "ь", "э", "ю", "я"};
 
             // All four arrays must hold exactly 33 entries, indexes 0 to 32, and stay aligned
             // pairwise.
             for (int i = 0; i <= 32; i++)
             {
-                str = str.Replace(rus_b_o[i], rus_a_o[i]);
-                str = str.Replace(rus_b_t[i], rus_a_t[i]);
+                str = str.Replace(cyrillicUpper[i], latinUpper[i]);
+                str = str.Replace(cyrillicLower[i], latinLower[i]);
             }
 
             return str;
@@ -269,12 +269,10 @@ namespace RewasdWpfInstaller.Utils
         {
             get
             {
-                string str = string.Empty;
                 DateTime currentDate = DateTime.Now;
                 // 24-hour time with milliseconds after a colon, for example 09:05:03:007. No date
                 // is included.
-                str = string.Format("{0:D2}:{1:D2}:{2:D2}:{3:D3}", currentDate.Hour, currentDate.Minute, currentDate.Second, currentDate.Millisecond);
-                return str;
+                return string.Format("{0:D2}:{1:D2}:{2:D2}:{3:D3}", currentDate.Hour, currentDate.Minute, currentDate.Second, currentDate.Millisecond);
             }
         }
 
