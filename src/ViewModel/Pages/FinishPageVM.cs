@@ -44,7 +44,7 @@ namespace RewasdWpfInstaller.ViewModel.Pages
         /// Sets Config\ShowReleaseNotes to true. Every exit path from this page calls it, or writes
         /// the same value, before leaving.
         /// </summary>
-        void LaunchFinishPage()
+        void SetShowReleaseNotes()
         {
             RegistryHelper.SetValue("Config", "ShowReleaseNotes", true);
         }
@@ -55,7 +55,7 @@ namespace RewasdWpfInstaller.ViewModel.Pages
         /// </summary>
         protected override void OnCancel()
         {
-            LaunchFinishPage();
+            SetShowReleaseNotes();
             App.ExitApp();
         }
 
@@ -93,7 +93,7 @@ namespace RewasdWpfInstaller.ViewModel.Pages
         }
         private void ExecuteReWASDAndQuit()
         {
-            LaunchFinishPage();
+            SetShowReleaseNotes();
             // The launch path is the registry Path value plus "\reWASD.exe". If Path is empty, the
             // result is just "\reWASD.exe".
             SetupHlpLib.SetVar(10, RegistryHelper.GetString("", "Path", "", true)+"\\reWASD.exe");
