@@ -8,7 +8,6 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Windows.Input;
-using FolderBrowserDialog = System.Windows.Forms.FolderBrowserDialog;
 
 namespace RewasdWpfInstaller.ViewModel.Pages
 {
